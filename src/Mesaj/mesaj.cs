@@ -14,7 +14,7 @@ namespace Mesaj
         int number = 0;
 
         // kayıt yeri
-        string dizin = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal)+"\\mesajlog.txt");
+        string dizin = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "mesajlog.txt");
         string dizin0 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData)+"\\mesajlognumber.txt");
         string log = "";
         
