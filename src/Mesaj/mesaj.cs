@@ -43,12 +43,8 @@ namespace Mesaj
                 StreamReader k = new StreamReader(dizin);
                 log = k.ReadToEnd();
                 k.Close();
-                string[] x;
 
-
-                x = log.Split('|');
-
-                foreach (string str in x)
+                foreach (string str in log.Split('|'))
                 {
 
                     mesaj_Olustur(str);
