@@ -172,8 +172,7 @@ namespace Mesaj
 
             if (form1.textBox1.Text != "")
             {
-                string name = form2.name;
-                if (form1.textBox1.Text == name)
+                if (form1.textBox1.Text == form2.name)
                 {
                     MessageBox.Show("Lütfen farklı bir kullaıcı adı alınız.", "uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
@@ -234,8 +233,7 @@ namespace Mesaj
 
             if (form2.textBox1.Text != "")
             {
-                string name = form1.name;
-                if (form2.textBox1.Text == name)
+                if (form2.textBox1.Text == form1.name)
                 {
                     MessageBox.Show("Lütfen farklı bir kullaıcı adı alınız.", "uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
